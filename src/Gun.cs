@@ -1,0 +1,3 @@
+public class Gun {
+	public static bool isFired = false;
+}
