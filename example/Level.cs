@@ -1,4 +1,4 @@
-// The start: builds the level, plays each span given, and the player shoots after each.
+// The start: plays each span given; the player shoots after each.
 using System;
 using UnityEngine;
 var enemy = new perashootEnemy { t2 = new(), t3 = new(), t4 = new(), P2 = new(), P3 = new(), P4 = new(), ai2 = new() { enabled = false }, ai3 = new() { enabled = false }, ai4 = new() { enabled = false } };

@@ -17,7 +17,7 @@ public class playDefaultAnim : MonoBehaviour {
 			patrolling.enabled = false;
 		}
 
-		else {
+		else if (!GetComponent<Animation>().isPlaying) {
 			GetComponent<Animation>().PlayQueued("Looking_Around", QueueMode.PlayNow);
 			GetComponent<Animation>().PlayQueued("Sit", QueueMode.CompleteOthers);
 		}

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only what the level's scripts use.
+// Plain stand-in for the Unity engine.
 using System.Collections.Generic;
 using System.Reflection;
 namespace UnityEngine {
@@ -8,16 +8,20 @@ namespace UnityEngine {
 		public void SetActive (bool value) { activeSelf = value; }
 	}
 	public class Animation {
-		public string playing;
-		// No clip ever ends here, so a queued clip plays only when nothing plays.
+		string clip, next;
+		float end;
+		// Each clip lasts one second.
+		public string playing => MonoBehaviour.time < end ? clip : MonoBehaviour.time < end + 1 ? next : null;
+		public bool isPlaying => playing != null;
 		public void PlayQueued (string clip, QueueMode mode) {
-			if (mode == QueueMode.PlayNow || playing == null) playing = clip;
+			if (mode == QueueMode.CompleteOthers && isPlaying) next = clip;
+			else (this.clip, end) = (clip, MonoBehaviour.time + 1);
 		}
 	}
 	public class MonoBehaviour {
 		public bool enabled = true;
 		object component;
-		static float time, played;
+		internal static float time, played;
 		static List<(float, MonoBehaviour, string)> due = new();
 		public MonoBehaviour () { Invoke("Start", 0); }
 		public T GetComponent<T> () where T : new() { return (T)(component ??= new T()); }
